@@ -608,7 +608,7 @@ public class Constants
     /// the same value.
     /// </summary>
     public string ProgressFormTrial = IniFile.IniReadValue("Main", "ProgressFormTrial", "Trial limitation: files larger than {0} can not be processed, please register to remove all limitations.");
-    public string ProgressFormProgress = IniFile.IniReadValue("Main", "ProgressFormProgress", "Completed {0} of {1}, errors: {0}");
+    public string ProgressFormProgress = IniFile.IniReadValue("Main", "ProgressFormProgress", "Completed {0} of {1}, errors: {2}");
     public string ProgressFormBtnClose = IniFile.IniReadValue("Main", "ProgressFormBtnClose", "&Close");
     public string ProgressFormActionDelete = IniFile.IniReadValue("Main", "ProgressFormActionDelete", "Remove files");
     public string ProgressFormActionMove = IniFile.IniReadValue("Main", "ProgressFormActionMove", "Move files");

@@ -27,6 +27,7 @@ public class ConstantsTests
         Assert.Same(texts, Constants.constants);
         Assert.Equal("&Ok", texts.DialogsbtnOk);
         Assert.Equal("Delete {0} checked files?", texts.DialogDeleteFiles);
+        Assert.Equal("Completed 5 of 10, errors: 2", string.Format(texts.ProgressFormProgress, 5, 10, 2));
         Assert.Equal(texts.setpWelcomeDescription1 + "\n\n" + texts.setpWelcomeDescription2 + "\n\n"
             + texts.setpWelcomeDescription3, texts.setpWelcomeDescription);
     }
